@@ -1,0 +1,10 @@
+namespace HotelPostingInterface
+{
+    public class ServiceResponse
+    {
+        public int result { get; set; }
+        public string message { get; set; }
+        public string token { get; set; }
+       
+    }
+}
