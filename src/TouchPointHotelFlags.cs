@@ -7,7 +7,7 @@ namespace HotelPostingInterface
     /// Holds the bit values read from a terminal's hotel control setting; only the lowest bit is
     /// named here.
     /// </summary>
-    class TouchPointHotelFlags
+    partial class TouchPointHotelFlags
     {
         /// <summary>
         /// With Flags, a value carrying other bits still casts in, so the group test masks before
@@ -20,7 +20,16 @@ namespace HotelPostingInterface
             /// When set, postings go by PLU group rather than PLU department;
             /// getGroupsDeptsButton_Click tests exactly this bit.
             /// </summary>
-            GROUPSELECTED=1
+            GROUPSELECTED=1,
+            NONE = 0,
+            POSTGROUPTOTALS = 0x01,
+            USEALPHANUMERICROOMNUMBERS = 0x02,
+            USESHIFTALLOWANCES = 0x04,
+            ENCLOSECSVFIELDS = 0x08,
+            PRINTINDIVIDUALITEMS = 0x10,
+            PRINTDPTGROUPTOTALS = 0x20,
+            CUTTICKETAFTERPOST = 0x40,
+            POSTZREADTOTALS = 0x80
         }
     }
 }

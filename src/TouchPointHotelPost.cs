@@ -11,6 +11,10 @@ namespace HotelPostingInterface
         public bool DataPresent { get; set; } = false;
         #region "PLUProperties"
         public List<TouchPointPLU> PLU { get { return pluList; } }
+        public List<TouchPointInDrawerTotal> FixedTotals { get { return fixedTotalsList; } }
+        public List<TouchPointTransactionKey> NegativeDiscount { get { return negativeDiscountList; } }
+        public List<TouchPointTransactionKey> PositiveDiscount { get { return positiveDiscountList; } }
+        public List<TouchPointTip> Gratuities { get { return gratuitiesList; } }
         private string[] HeaderSlotNames = null;
         #endregion
         #region "HeaderProperties"
@@ -19,6 +23,10 @@ namespace HotelPostingInterface
 
         #region "PrivateMemberData"
         private List<TouchPointPLU> pluList = null;
+        private List<TouchPointInDrawerTotal> fixedTotalsList = null;
+        private List<TouchPointTransactionKey> negativeDiscountList = null;
+        private List<TouchPointTransactionKey> positiveDiscountList = null;
+        private List<TouchPointTip> gratuitiesList = null;
         private Dictionary<string, string> header = null;
         #endregion
 
@@ -26,6 +34,10 @@ namespace HotelPostingInterface
         public TouchPointHotelPost()
         {
             pluList = new List<TouchPointPLU>();
+            fixedTotalsList = new List<TouchPointInDrawerTotal>();
+            negativeDiscountList = new List<TouchPointTransactionKey>();
+            positiveDiscountList = new List<TouchPointTransactionKey>();
+            gratuitiesList = new List<TouchPointTip>();
             header = new Dictionary<string, string>();
             HeaderSlotNames = new string[]{  "POST",
                                             "DATETIME",

@@ -4,7 +4,7 @@ namespace HotelPostingInterface
 {
     public class TouchPointPLU
     {
-        private string strFileType, strReserved1, strRecord, strRandomCode, strQTYSold, strValue, strItemText, strPLUDept, strPLUGroup, strFlag, strTaxRate, strReserved2;
+        private string strFileType, strReserved1, strRecord, strRandomCode, strQTYSold, strValue, strItemText, strPLUDept, strPLUGroup, strFlag, strTaxRate, strItemQty;
 
         public string FILETYPE { get { return strFileType; } set { strFileType = value; } }
         public string RESERVED1 { get { return strReserved1; } set { strReserved1 = value; } }
@@ -17,7 +17,7 @@ namespace HotelPostingInterface
         public string PLUGROUP { get { return strPLUGroup; } set { strPLUGroup = value; } }
         public string FLAG { get { return strFlag; } set { strFlag = value; } }
         public string TAXRATE { get { return strTaxRate; } set { strTaxRate = value; } }
-        public string RESERVED2 { get { return strReserved2; } set { strReserved2 = value; } }
+        public string ITEMQTY { get { return strItemQty; } set { strItemQty = value; } }
 
         //Constructors
         public TouchPointPLU()
@@ -45,7 +45,7 @@ namespace HotelPostingInterface
             PLUGROUP = pluDataArray[8];
             FLAG = pluDataArray[9];
             TAXRATE = pluDataArray[10];
-            RESERVED2 = pluDataArray[11];
+            ITEMQTY = pluDataArray[11];
         }
         #endregion
 

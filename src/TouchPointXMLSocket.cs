@@ -401,6 +401,15 @@ namespace HotelPostingInterface
         #endregion
     }
 
+    /// <summary>
+    /// The two characters that end every answer on the XML socket.
+    /// </summary>
+    public enum XML_SOCKET
+    {
+        LINE_FEED = 10,
+        CARRAIGE_RETURN = 13
+    }
+
     #region Touchpoint Server Response Classes
 
     [XmlRoot(ElementName = "RESPONSE")]

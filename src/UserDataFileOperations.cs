@@ -115,6 +115,11 @@ namespace HotelPostingInterface
             using (StreamWriter writer = new StreamWriter(fs))
                 writer.WriteLine(dataToWrite);         
         }
+        public void DeleteFile()
+        {
+            File.Delete(path);
+        }
+
         public void WriteToSettingsFile(string dataToWrite)
         {
             using (FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write))

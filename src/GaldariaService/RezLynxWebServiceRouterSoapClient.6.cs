@@ -575,5 +575,35 @@ namespace HotelPostingInterface.GaldariaService {
         public System.Threading.Tasks.Task<HotelPostingInterface.GaldariaService.sync_GetEnquiryWebsResponse> sync_GetEnquiryWebsAsync(HotelPostingInterface.GaldariaService.sync_GetEnquiryWebsRequest request) {
             return base.Channel.sync_GetEnquiryWebsAsync(request);
         }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        HotelPostingInterface.GaldariaService.sync_GetCIMAccountsResponse HotelPostingInterface.GaldariaService.RezLynxWebServiceRouterSoap.sync_GetCIMAccounts(HotelPostingInterface.GaldariaService.sync_GetCIMAccountsRequest request) {
+            return base.Channel.sync_GetCIMAccounts(request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<HotelPostingInterface.GaldariaService.sync_GetCIMAccountsResponse> HotelPostingInterface.GaldariaService.RezLynxWebServiceRouterSoap.sync_GetCIMAccountsAsync(HotelPostingInterface.GaldariaService.sync_GetCIMAccountsRequest request) {
+            return base.Channel.sync_GetCIMAccountsAsync(request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        HotelPostingInterface.GaldariaService.cim_FinancialExportReportResponse HotelPostingInterface.GaldariaService.RezLynxWebServiceRouterSoap.cim_FinancialExportReport(HotelPostingInterface.GaldariaService.cim_FinancialExportReportRequest request) {
+            return base.Channel.cim_FinancialExportReport(request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<HotelPostingInterface.GaldariaService.cim_FinancialExportReportResponse> HotelPostingInterface.GaldariaService.RezLynxWebServiceRouterSoap.cim_FinancialExportReportAsync(HotelPostingInterface.GaldariaService.cim_FinancialExportReportRequest request) {
+            return base.Channel.cim_FinancialExportReportAsync(request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        HotelPostingInterface.GaldariaService.cim_FinancialExportReportV2Response HotelPostingInterface.GaldariaService.RezLynxWebServiceRouterSoap.cim_FinancialExportReportV2(HotelPostingInterface.GaldariaService.cim_FinancialExportReportV2Request request) {
+            return base.Channel.cim_FinancialExportReportV2(request);
+        }
+        
+        [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+        System.Threading.Tasks.Task<HotelPostingInterface.GaldariaService.cim_FinancialExportReportV2Response> HotelPostingInterface.GaldariaService.RezLynxWebServiceRouterSoap.cim_FinancialExportReportV2Async(HotelPostingInterface.GaldariaService.cim_FinancialExportReportV2Request request) {
+            return base.Channel.cim_FinancialExportReportV2Async(request);
+        }
     }
 }

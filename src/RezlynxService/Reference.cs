@@ -1,4 +1,4 @@
-namespace HotelPostingInterface.RezlynxService {
+namespace HotelPostingInterface.GaldariaService {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]

@@ -1,4 +1,4 @@
-using HotelPostingInterface.RezlynxService;
+using HotelPostingInterface.GaldariaService;
 using Newtonsoft.Json;
 using System;
 using System.Collections.Generic;
@@ -8,7 +8,7 @@ using System.ServiceModel;
 
 namespace HotelPostingInterface
 {
-    public class Rezlynx
+    public class Galdaria
     {
         private string rezUserName;
         private string rezPassword;
@@ -36,7 +36,7 @@ namespace HotelPostingInterface
         [JsonIgnore]
         public bool bExceptionThrown;
 
-        public Rezlynx()
+        public Galdaria()
         {
 
         }
@@ -44,14 +44,14 @@ namespace HotelPostingInterface
         /// <summary>
         /// The password is expected in encrypted form, because LogInRezlynx decrypts it.
         /// </summary>
-        public Rezlynx(string user, string pword, string site)
+        public Galdaria(string user, string pword, string site)
         {
             USERNAME = user;
             PASSWORD = pword;
             SITEID = site;
         }
 
-        public Rezlynx(string user, string pword, string site, bool consolidateItems)
+        public Galdaria(string user, string pword, string site, bool consolidateItems)
         {
             USERNAME = user;
             PASSWORD = pword;
@@ -59,7 +59,7 @@ namespace HotelPostingInterface
             CONSOLIDATEITEMS = consolidateItems;
         }
 
-        ~Rezlynx()
+        ~Galdaria()
         {
 
         }
@@ -308,7 +308,7 @@ namespace HotelPostingInterface
             }
         }
 
-        public string RetrieveBookingsRezlynx()
+        public string RetrieveBookingsGaldaria()
         {
             LogInRezlynx();
             // The session ID is the only success check after login. bExceptionThrown only decides
@@ -679,7 +679,7 @@ namespace HotelPostingInterface
         /// The order is login, store the temporary copy, build the transactions, post, then log
         /// out. Every lookup below throws on a missing mapping.
         /// </summary>
-        public void ProcessRoomPostingRezlynx(TouchPointHotelPost hotelPosting)
+        public void ProcessRoomPostingGaldaria(TouchPointHotelPost hotelPosting)
         {
             Utility.WriteToLiveLog("Room Transfer | Processing Data to Post To Room: " + hotelPosting.Header["ROOMNUMBER"] + " Folio: " + hotelPosting.Header["FOLIONUMBER"]);
             LogInRezlynx();            

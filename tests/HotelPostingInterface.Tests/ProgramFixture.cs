@@ -1,0 +1,89 @@
+using System;
+using System.IO;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace HotelPostingInterface.Tests
+{
+    /// <summary>
+    /// Runs the real MainForm on a UI thread of its own, with a HOME of the tests' own, for the
+    /// whole test run: the program's log and listener need it open.
+    /// </summary>
+    public class ProgramFixture : IDisposable
+    {
+        public MainForm Form { get; private set; }
+        public string DataFolder { get; private set; }
+        private readonly Thread uiThread;
+
+        public ProgramFixture()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "hpi-tests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(home);
+            Environment.SetEnvironmentVariable("HOME", home);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, ".config"));
+
+            ManualResetEvent shown = new ManualResetEvent(false);
+            Exception uiFailure = null;
+            uiThread = new Thread(() =>
+            {
+                try
+                {
+                    Form = new MainForm();
+                    Form.Shown += (s, e) => shown.Set();
+                    Application.Run(Form);
+                }
+                catch (Exception ex)
+                {
+                    uiFailure = ex;
+                    shown.Set();
+                }
+            });
+            uiThread.SetApartmentState(ApartmentState.STA);
+            uiThread.IsBackground = true;
+            uiThread.Start();
+            shown.WaitOne(TimeSpan.FromSeconds(60));
+            if (uiFailure != null)
+                throw new InvalidOperationException("The main form did not start", uiFailure);
+            DataFolder = Directory.GetParent(Application.UserAppDataPath).FullName;
+            WaitFor(() => Log.Contains("Server Started"), 30);
+        }
+
+        public string Log
+        {
+            get { return OnUI(() => Form.Controls["TextBoxLog"].Text); }
+        }
+
+        public T OnUI<T>(Func<T> func)
+        {
+            return (T)Form.Invoke(func);
+        }
+
+        public void OnUI(Action action)
+        {
+            Form.Invoke(action);
+        }
+
+        public static bool WaitFor(Func<bool> condition, int seconds)
+        {
+            DateTime deadline = DateTime.Now.AddSeconds(seconds);
+            while (DateTime.Now < deadline)
+            {
+                if (condition())
+                    return true;
+                Thread.Sleep(100);
+            }
+            return condition();
+        }
+
+        public void Dispose()
+        {
+            try { OnUI(() => Form.Close()); } catch (Exception) { }
+        }
+    }
+
+    [CollectionDefinition("Program")]
+    public class ProgramCollection : ICollectionFixture<ProgramFixture>
+    {
+    }
+}
