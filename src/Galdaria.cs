@@ -554,7 +554,7 @@ namespace HotelPostingInterface
                 inDrawerRecordAndPaycodeIDs.Add(int.Parse(pgmDataItem.RECORD), pgmDataItem.PAYCODEID);
             }
 
-            UserDataFileOperations rezlynxPayTypeCodesDataFile = new UserDataFileOperations("Settings", "RezlynxPayCodes.json");
+            UserDataFileOperations rezlynxPayTypeCodesDataFile = new UserDataFileOperations("Settings", "GaldariaPayCodes.json");
             // This reads the saved pay codes file even though the variable names refer to analysis
             // codes. The keys follow ConvertPaymentTypeListArrayToDictionary numbering.
             string strAnalCodesDataFile = rezlynxPayTypeCodesDataFile.ReadFromFile();

@@ -490,7 +490,10 @@ namespace HotelPostingInterface
         private List<INDRAWERDATA> inDrawerList = new List<INDRAWERDATA>();
 
         [XmlElement("DATA")]
-        public List<INDRAWERDATA> DATA { get; set; }
+        public List<INDRAWERDATA> DATA
+        {
+            get { return inDrawerList; }
+        }
 
         public void AddGroupDeptObject(INDRAWERDATA inDrawerData)
         {

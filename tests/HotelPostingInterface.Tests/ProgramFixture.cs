@@ -54,6 +54,28 @@ namespace HotelPostingInterface.Tests
             get { return OnUI(() => Form.Controls["TextBoxLog"].Text); }
         }
 
+        /// <summary>Removes the settings and archives that an earlier test left.</summary>
+        public void ClearData()
+        {
+            foreach (string folder in new[] { "Settings", "SuccessfulTransactions", "UnsuccessfulTransactions", "TemporaryTransactionData" })
+            {
+                string path = Path.Combine(DataFolder, folder);
+                if (Directory.Exists(path))
+                    Directory.Delete(path, true);
+            }
+        }
+
+        public void WriteSetting(string fileName, string contents)
+        {
+            new UserDataFileOperations("Settings", fileName).WriteToSettingsFile(contents);
+        }
+
+        public string[] DataFiles(string folder)
+        {
+            string path = Path.Combine(DataFolder, folder);
+            return Directory.Exists(path) ? Directory.GetFiles(path) : new string[0];
+        }
+
         public T OnUI<T>(Func<T> func)
         {
             return (T)Form.Invoke(func);

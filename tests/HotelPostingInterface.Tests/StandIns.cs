@@ -1,0 +1,88 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+
+namespace HotelPostingInterface.Tests
+{
+    /// <summary>
+    /// Starts a stand-in from stubs/ as a process of its own and stops it again.
+    /// </summary>
+    public class StandInProcess : IDisposable
+    {
+        public static readonly string RepoRoot = FindRepoRoot();
+        public string WorkFolder { get; } = Path.Combine(Path.GetTempPath(), "hpi-standin-" + Guid.NewGuid().ToString("N"));
+        private readonly Process process;
+
+        public StandInProcess(string script, string arguments, int port, Action<string> prepare)
+        {
+            Directory.CreateDirectory(WorkFolder);
+            prepare(WorkFolder);
+            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(RepoRoot, "stubs", script) + "\" " + arguments)
+            {
+                UseShellExecute = false,
+                WorkingDirectory = WorkFolder
+            });
+            ProgramFixture.WaitFor(() => PortOpen(port), 10);
+        }
+
+        private static bool PortOpen(int port)
+        {
+            try
+            {
+                using (TcpClient probe = new TcpClient("127.0.0.1", port))
+                    return true;
+            }
+            catch (SocketException)
+            {
+                return false;
+            }
+        }
+
+        private static string FindRepoRoot()
+        {
+            DirectoryInfo d = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory);
+            while (!Directory.Exists(Path.Combine(d.FullName, "stubs")))
+                d = d.Parent;
+            return d.FullName;
+        }
+
+        public void Dispose()
+        {
+            try { process.Kill(); process.WaitForExit(); } catch (Exception) { }
+        }
+    }
+
+    /// <summary>
+    /// The Galdaria stand-in with a data file and ledger of the test's own.
+    /// </summary>
+    public class GaldariaStandIn : StandInProcess
+    {
+        public const string Password = "secret";
+
+        public GaldariaStandIn(JObject data = null)
+            : base("galdaria/galdaria.py", "--port 8733 --data data.json --ledger ledger.jsonl", 8733,
+                   folder => File.WriteAllText(Path.Combine(folder, "data.json"), (data ?? DefaultData()).ToString()))
+        {
+        }
+
+        public static JObject DefaultData()
+        {
+            return JObject.Parse(File.ReadAllText(Path.Combine(RepoRoot, "stubs", "galdaria", "data.json")));
+        }
+
+        public List<JObject> Ledger()
+        {
+            string path = Path.Combine(WorkFolder, "ledger.jsonl");
+            if (!File.Exists(path))
+                return new List<JObject>();
+            return File.ReadAllLines(path).Where(l => l.Trim() != "").Select(JObject.Parse).ToList();
+        }
+    }
+}
