@@ -1,4 +1,5 @@
 using System;
+using System.Configuration;
 using System.IO;
 using System.Threading;
 using System.Windows.Forms;
@@ -22,6 +23,15 @@ namespace HotelPostingInterface.Tests
             Directory.CreateDirectory(home);
             Environment.SetEnvironmentVariable("HOME", home);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(home, ".config"));
+
+            // The dialog's Save rewrites IntegrationType in the executable's own .config, which in
+            // a test host is the host's: the tests run as an install already set to Galdaria.
+            Configuration testConfig = ConfigurationManager.OpenMappedExeConfiguration(
+                new ExeConfigurationFileMap() { ExeConfigFilename = AppDomain.CurrentDomain.SetupInformation.ConfigurationFile },
+                ConfigurationUserLevel.None);
+            testConfig.AppSettings.Settings["IntegrationType"].Value = "1";
+            testConfig.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
 
             ManualResetEvent shown = new ManualResetEvent(false);
             Exception uiFailure = null;
