@@ -15,13 +15,14 @@ namespace HotelPostingInterface
         }
 
         /// <summary>
-        /// Builds a tree of the log files: a four-digit group from name characters 10 to 13 as the
-        /// parent, and two digits from characters 14 to 15 as the child. Any file in the Logs
-        /// directory whose name is shorter than 16 characters makes Substring throw.
+        /// Builds a tree of the log files, named "GaldariaLog" + ddMMyyyy + ".txt": the year from name
+        /// characters 15 to 18 as the parent, and the month from characters 13 to 14 as the child.
+        /// Any file in the Logs directory whose name is shorter than 19 characters makes Substring
+        /// throw.
         /// </summary>
         private void PreviousLogFilesForm_Load(object sender, EventArgs e)
         {
-            UserDataFileOperations udfo = new UserDataFileOperations("Logs");
+            UserDataFileOperations udfo = new UserDataFileOperations("Logs", string.Empty);
 
             DirectoryInfo diLogDir  = new DirectoryInfo(udfo.GetDirectoryPath());
 
@@ -42,8 +43,8 @@ namespace HotelPostingInterface
             {
                 System.Diagnostics.Debug.WriteLine("File: " + file.FullName + " other: " + file.Name);
 
-                String strChildName = file.Name.Substring(14, 2);
-                String strParentName = file.Name.Substring(10, 4);
+                String strChildName = file.Name.Substring(13, 2);
+                String strParentName = file.Name.Substring(15, 4);
 
                 CheckForParentNode(strParentName, ref dictParentNodes);
 

@@ -125,7 +125,13 @@ def post(till, host, room, folio):
             answer = read_frame(conn)
             print("Sent %s -> %s" % (line.replace(STX, "<STX>"), "ACK" if answer == STX + ACK + ETX else repr(answer)))
         conn.sendall((ETX + "\r\n").encode("ascii"))
-        print("Sent <ETX>; the program closed the session" if not conn.recv(1024) else "The program answered after ETX")
+        rest = b""
+        while True:
+            data = conn.recv(1024)
+            if not data:
+                break
+            rest += data
+        print("Sent <ETX>; the program answered %r and closed the session" % rest.decode("ascii"))
 
 
 def main():

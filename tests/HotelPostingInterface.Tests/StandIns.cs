@@ -20,16 +20,22 @@ namespace HotelPostingInterface.Tests
         public string WorkFolder { get; } = Path.Combine(Path.GetTempPath(), "hpi-standin-" + Guid.NewGuid().ToString("N"));
         private readonly Process process;
 
-        public StandInProcess(string script, string arguments, int port, Action<string> prepare)
+        public StandInProcess(string pythonArguments, int port, Action<string> prepare)
         {
             Directory.CreateDirectory(WorkFolder);
             prepare(WorkFolder);
-            process = Process.Start(new ProcessStartInfo("python3", "\"" + Path.Combine(RepoRoot, "stubs", script) + "\" " + arguments)
+            process = Process.Start(new ProcessStartInfo("python3", pythonArguments)
             {
                 UseShellExecute = false,
                 WorkingDirectory = WorkFolder
             });
             ProgramFixture.WaitFor(() => PortOpen(port), 10);
+        }
+
+        /// <summary>The quoted path of a file or folder in stubs/.</summary>
+        public static string Stub(string name)
+        {
+            return "\"" + Path.Combine(RepoRoot, "stubs", name) + "\"";
         }
 
         private static bool PortOpen(int port)
@@ -67,7 +73,7 @@ namespace HotelPostingInterface.Tests
         public const string Password = "secret";
 
         public GaldariaStandIn(JObject data = null)
-            : base("galdaria/galdaria.py", "--port 8733 --data data.json --ledger ledger.jsonl", 8733,
+            : base(Stub("galdaria/galdaria.py") + " --port 8733 --data data.json --ledger ledger.jsonl", 8733,
                    folder => File.WriteAllText(Path.Combine(folder, "data.json"), (data ?? DefaultData()).ToString()))
         {
         }

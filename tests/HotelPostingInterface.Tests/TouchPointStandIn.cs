@@ -10,7 +10,7 @@ namespace HotelPostingInterface.Tests
     public class TouchPointStandIn : StandInProcess
     {
         public TouchPointStandIn(JObject data = null)
-            : base("touchpoint/touchpoint.py", "serve --data data.json", 5559,
+            : base(StandInProcess.Stub("touchpoint/touchpoint.py") + " serve --data data.json", 5559,
                    folder => File.WriteAllText(Path.Combine(folder, "data.json"), (data ?? DefaultData()).ToString()))
         {
         }
