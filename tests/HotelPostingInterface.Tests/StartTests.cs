@@ -26,5 +26,13 @@ namespace HotelPostingInterface.Tests
                 Assert.True(till.Connected);
             }
         }
+
+        [Fact]
+        public void ServiceCheckStaysRefused()
+        {
+            program.WriteSetting("GaldariaInterface.json", Newtonsoft.Json.JsonConvert.SerializeObject(new Galdaria("TILL", Utility.Encrypt("secret"), "SITE1")));
+            Assert.False(program.OnUI(() => new ValidServiceAuth().GetServiceAuthorisation()));
+            Assert.False(ServiceStatus.GetServiceStatus());
+        }
     }
 }
