@@ -4,9 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net.Sockets;
-using System.Text;
 using System.Threading;
-using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 
 namespace HotelPostingInterface.Tests
@@ -66,21 +64,15 @@ namespace HotelPostingInterface.Tests
     }
 
     /// <summary>
-    /// The Galdaria stand-in with a data file and ledger of the test's own.
+    /// The Galdaria stand-in with its own data file and a ledger of the test's own.
     /// </summary>
     public class GaldariaStandIn : StandInProcess
     {
         public const string Password = "secret";
 
-        public GaldariaStandIn(JObject data = null)
-            : base(Stub("galdaria/galdaria.py") + " --port 8733 --data data.json --ledger ledger.jsonl", 8733,
-                   folder => File.WriteAllText(Path.Combine(folder, "data.json"), (data ?? DefaultData()).ToString()))
+        public GaldariaStandIn()
+            : base(Stub("galdaria/galdaria.py") + " --port 8733 --data " + Stub("galdaria/data.json") + " --ledger ledger.jsonl", 8733, folder => { })
         {
-        }
-
-        public static JObject DefaultData()
-        {
-            return JObject.Parse(File.ReadAllText(Path.Combine(RepoRoot, "stubs", "galdaria", "data.json")));
         }
 
         public List<JObject> Ledger()
