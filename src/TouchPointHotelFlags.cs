@@ -4,8 +4,7 @@ using System;
 namespace HotelPostingInterface
 {
     /// <summary>
-    /// Holds the bit values read from a terminal's hotel control setting; only the lowest bit is
-    /// named here.
+    /// Holds the bit values read from a terminal's hotel control setting.
     /// </summary>
     partial class TouchPointHotelFlags
     {
