@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.ServiceModel;
+using System.Threading;
 
 namespace HotelPostingInterface
 {
@@ -64,6 +65,26 @@ namespace HotelPostingInterface
 
         }
 
+        /// <summary>
+        /// Makes a Galdaria call with no SynchronizationContext on this thread. The calls are
+        /// synchronous and mostly made on the UI thread; Mono's HttpWebRequest resumes part of a
+        /// call on the caller's context, which WCF blocks until the answer, so with the WinForms
+        /// context the call now and then stalls until its send timeout.
+        /// </summary>
+        private static T CallWithoutSynchronizationContext<T>(Func<T> call)
+        {
+            SynchronizationContext callerContext = SynchronizationContext.Current;
+            SynchronizationContext.SetSynchronizationContext(null);
+            try
+            {
+                return call();
+            }
+            finally
+            {
+                SynchronizationContext.SetSynchronizationContext(callerContext);
+            }
+        }
+
         public void LogInRezlynx()
         {
             // TLS 1.2 is added to the process-wide protocol setting. The OR keeps any protocols
@@ -87,7 +108,7 @@ namespace HotelPostingInterface
                     Utility.WriteToLogFile("Sending LogIn Request");
                     // The service fills rezSessionID through the ref argument. Every later call
                     // depends on it, and callers treat an empty session ID as a failed login.
-                    logInResponse = client.LogIn(logInRequest.SiteID, logInRequest.InterfaceID, logInRequest.OperatorCode, logInRequest.Password, ref rezSessionID);
+                    logInResponse = CallWithoutSynchronizationContext(() => client.LogIn(logInRequest.SiteID, logInRequest.InterfaceID, logInRequest.OperatorCode, logInRequest.Password, ref rezSessionID));
                 }
                 catch (EndpointNotFoundException)
                 {
@@ -135,7 +156,7 @@ namespace HotelPostingInterface
                 Utility.WriteToLogFile("Session: " + SESSIONID + " | Sending LogOut Request");
                 // LogOut is not wrapped in a try block. A transport failure here therefore reaches
                 // the caller, unlike in LogInRezlynx.
-                cResponse logOutResponse = client.LogOut(SESSIONID);
+                cResponse logOutResponse = CallWithoutSynchronizationContext(() => client.LogOut(SESSIONID));
                 Utility.WriteToLogFile("Session: " + SESSIONID + " | LogOut Response Received");
                 if (logOutResponse.ExceptionCode == 0)
                 {
@@ -157,7 +178,7 @@ namespace HotelPostingInterface
             ServicePointManager.SecurityProtocol |= SecurityProtocolType.Tls12;
             using (RezLynxWebServiceRouterSoapClient client = new RezLynxWebServiceRouterSoapClient())
             {
-                cResponse analCodeResponse = client.pmscfg_AnalList(SESSIONID, ref rezlynxAnalCodes);
+                cResponse analCodeResponse = CallWithoutSynchronizationContext(() => client.pmscfg_AnalList(SESSIONID, ref rezlynxAnalCodes));
                 if (analCodeResponse.ExceptionCode == 0)
                 {
                     Utility.WriteToLiveLog("Session: " + SESSIONID + " | Analysis Code Retrieval Successful");
@@ -179,7 +200,7 @@ namespace HotelPostingInterface
             using (RezLynxWebServiceRouterSoapClient client = new RezLynxWebServiceRouterSoapClient())
             {
                 Utility.WriteToLogFile("Session: " + SESSIONID + " | Pay Type List | Sending Request");
-                cResponse payTypesResponse = client.pmscfg_PayTypeList(SESSIONID, ref rezlynxPayTypeList);
+                cResponse payTypesResponse = CallWithoutSynchronizationContext(() => client.pmscfg_PayTypeList(SESSIONID, ref rezlynxPayTypeList));
                 Utility.WriteToLogFile("Session: " + SESSIONID + " | Pay Type List | Response Received");
                 if (payTypesResponse.ExceptionCode == 0)
                 {
@@ -208,13 +229,13 @@ namespace HotelPostingInterface
             using (RezLynxWebServiceRouterSoapClient client = new RezLynxWebServiceRouterSoapClient())
             {
                 Utility.WriteToLogFile("Session: " + SESSIONID + " | Room Transfer | Room Post Sent");
-                cResponse postToRoomResponse = client.pmschg_PostToRoom(SESSIONID,
+                cResponse postToRoomResponse = CallWithoutSynchronizationContext(() => client.pmschg_PostToRoom(SESSIONID,
                     epmsbkg_RoomFreePostingMethod.PostingMethod_RoomID,
                     RoomID,
                     FolioID,
                     financialHeader,
                     financialTransactions
-                    );
+                    ));
                 Utility.WriteToLogFile("Session: " + SESSIONID + " | Room Transfer | Response Received");
                 if (postToRoomResponse.ExceptionCode == 0)
                 {
@@ -248,10 +269,10 @@ namespace HotelPostingInterface
             Utility.WriteToLogFile("Session: " + SESSIONID + " | Non-Hotel Sale | Setting up Z Read Sale Request.");
             using (RezLynxWebServiceRouterSoapClient client = new RezLynxWebServiceRouterSoapClient())
             {
-                cResponse postZReadResponse = client.pmsped_PostZRead(SESSIONID,
+                cResponse postZReadResponse = CallWithoutSynchronizationContext(() => client.pmsped_PostZRead(SESSIONID,
                     zReadPayments,
                     zReadSales
-                    );
+                    ));
                 Utility.WriteToLogFile("Session: " + SESSIONID + " | Non-Hotel Sale | Z Read Posting Sent");
                 if (postZReadResponse.ExceptionCode == 0)
                 {
@@ -284,9 +305,9 @@ namespace HotelPostingInterface
                         BookingStatus = new BookingSearchBookingStatus[] { BookingSearchBookingStatus.Resident }
                     };
                     Utility.WriteToLogFile("Session: " + SESSIONID + " | Booking Search | Sending Request");
-                    cResponse bookingSearchResponse = client.pmsbkg_BookingSearch(SESSIONID,
+                    cResponse bookingSearchResponse = CallWithoutSynchronizationContext(() => client.pmsbkg_BookingSearch(SESSIONID,
                         currentBookingFilters,
-                        ref rezlynxBookingSearchResults);
+                        ref rezlynxBookingSearchResults));
                     Utility.WriteToLogFile("Session: " + SESSIONID + " | Booking Search | Response Received");
                     if (bookingSearchResponse.ExceptionCode == 0)
                     {
