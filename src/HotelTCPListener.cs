@@ -36,11 +36,13 @@ namespace HotelPostingInterface
             {
                 Trace.WriteLine("SocketException Thrown: " + se);
                 Debug.WriteLine("SocketException Thrown: " + se);
+                return;
             }
             catch (Exception e)
             {
                 Trace.WriteLine("Exception Thrown: " + e);
                 Debug.WriteLine("Exception Thrown: " + e);
+                return;
             }
             Trace.TraceInformation("TCP Listener Started.");
             Utility.WriteToLiveLog("Server Started");
@@ -51,7 +53,7 @@ namespace HotelPostingInterface
                 try
                 {
                     TcpClient tcpClient = await tcpListener.AcceptTcpClientAsync();
-                    await ProcessRequest(tcpClient);
+                    _ = ProcessRequest(tcpClient);
                     tcpClient = null;
                 }
                 catch (InvalidOperationException ioe)
@@ -126,6 +128,7 @@ namespace HotelPostingInterface
                     if (thisRequest == null)
                     {
                         Debug.WriteLine("Request Was Null, breaking out of loop.");
+                        tpHotelPost.DataPresent = false;
                         break;
                     }
                     if (thisRequest != null)
@@ -181,6 +184,8 @@ namespace HotelPostingInterface
             catch (Exception e)
             {
                 Debug.WriteLine("Exception Thrown: {0}", e);
+                Trace.TraceError("Exception Thrown While Receiving Posting: " + e);
+                tpHotelPost.DataPresent = false;
             }
             finally
             {
@@ -212,6 +217,8 @@ namespace HotelPostingInterface
                 catch (Exception e)
                 {
                     Debug.WriteLine("Exception Thrown: " + e);
+                    Trace.TraceError("Exception Thrown While Processing Room Posting: " + e);
+                    Utility.WriteToLiveLog("Room Posting Could Not Be Processed: " + e.Message);
                 }
                 finally
                 {

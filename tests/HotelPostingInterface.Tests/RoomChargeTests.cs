@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net.Sockets;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -119,6 +120,33 @@ namespace HotelPostingInterface.Tests
             Assert.True(ProgramFixture.WaitFor(() => program.DataFiles("UnsuccessfulTransactions").Length == 1, 30), program.Log);
             Assert.Contains("Error Code: 202 | Booking BK1002 is closed to postings", program.Log);
             Assert.Empty(galdaria.Ledger());
+        }
+
+        [Fact]
+        public void SilentTillDoesNotHoldUpTheNextTillsSale()
+        {
+            SaveSettings();
+            using (TcpClient silentTill = new TcpClient("127.0.0.1", 5557))
+            {
+                RunSale("101", "2", out _);
+                Assert.True(ProgramFixture.WaitFor(() => galdaria.Ledger().Count == 1, 30), program.Log);
+            }
+        }
+
+        [Fact]
+        public void SaleCutOffBeforeItsEndIsNotPosted()
+        {
+            SaveSettings();
+            using (TillClient till = new TillClient())
+            {
+                till.ReadFrame();
+                till.SendLines(new[] { TillClient.PostHeader("101", "1"), TillClient.Plu("Steak", "2", "30.00", "5", "1") });
+                till.Reset();
+            }
+            RunSale("101", "2", out _);
+
+            Assert.True(ProgramFixture.WaitFor(() => galdaria.Ledger().Count > 0, 30), program.Log);
+            Assert.Equal(new[] { 2 }, galdaria.Ledger().Select(post => (int)post["folio"]));
         }
 
         [Fact]

@@ -1,4 +1,6 @@
+using System;
 using System.Net.Sockets;
+using System.Threading;
 using Xunit;
 
 namespace HotelPostingInterface.Tests
@@ -25,6 +27,18 @@ namespace HotelPostingInterface.Tests
                 till.Connect("127.0.0.1", 5557);
                 Assert.True(till.Connected);
             }
+        }
+
+        [Fact]
+        public void ListenerGivesUpWhenItsPortIsTaken()
+        {
+            // The program's own listener already holds port 5557.
+            Thread secondListener = new Thread(() => new HotelTCPListener(5557).Listen()) { IsBackground = true };
+            secondListener.Start();
+            bool gaveUp = secondListener.Join(TimeSpan.FromSeconds(10));
+            if (!gaveUp)
+                secondListener.Abort();
+            Assert.True(gaveUp);
         }
 
         [Fact]

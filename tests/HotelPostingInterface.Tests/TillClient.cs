@@ -38,14 +38,28 @@ namespace HotelPostingInterface.Tests
         /// <summary>Sends each line and reads the ACK frame that answers it, then sends ETX.</summary>
         public List<string> SendSale(IEnumerable<string> lines)
         {
+            List<string> answers = SendLines(lines);
+            Write("\x03\r\n");
+            return answers;
+        }
+
+        /// <summary>Sends each line and reads the ACK frame that answers it.</summary>
+        public List<string> SendLines(IEnumerable<string> lines)
+        {
             List<string> answers = new List<string>();
             foreach (string line in lines)
             {
                 Write(line + "\r\n");
                 answers.Add(ReadFrame());
             }
-            Write("\x03\r\n");
             return answers;
+        }
+
+        /// <summary>Drops the connection with a reset, as when the till's link fails.</summary>
+        public void Reset()
+        {
+            client.LingerState = new LingerOption(true, 0);
+            client.Close();
         }
 
         private void Write(string text)
