@@ -183,7 +183,7 @@ namespace HotelPostingInterface
             SiteIDTextBox.Multiline = false;
             SiteIDTextBox.Name="SiteID";
             // Filling these boxes in LoadSettingsGaldaria fires this handler, so the TouchPoint
-            // controls are drawn once per filled box.
+            // controls are drawn when the first box is filled.
             SiteIDTextBox.TextChanged+=new EventHandler(TextBox_TextChanged);
             controls.Add(SiteIDTextBox);
 
@@ -240,8 +240,8 @@ namespace HotelPostingInterface
 
                 System.Diagnostics.Debug.WriteLine("Password Loaded");
                 System.Diagnostics.Debug.WriteLine("Settings Loaded, Validating Details");
-                // Runs even when the text box changes above already triggered it; the added
-                // controls are the same field instances, so the repeat draws over them.
+                // Runs even when the text box changes above already triggered it; the controls
+                // are then already on the panel and are not drawn again.
                 ValidateDetails();
             }
             else
@@ -264,7 +264,7 @@ namespace HotelPostingInterface
         }
 
         /// <summary>
-        /// bEnable is always true here, so this always draws the TouchPoint controls and the else
+        /// bEnable is always true here, so this always calls DrawTouchPointControls and the else
         /// branch never runs.
         /// </summary>
         private void ValidateDetails()
@@ -336,6 +336,8 @@ namespace HotelPostingInterface
         /// </summary>
         private void DrawTouchPointControls()
         {
+            if (SettingsPanel.Controls.Contains(touchPointSelection))
+                return;
 
             touchPointSelection.Location = new Point(SiteIDTextBox.Left + SiteIDTextBox.Width + 10, SiteIDTextBox.Top);
             touchPointSelection.Size = new Size(350, 29);
@@ -721,8 +723,8 @@ namespace HotelPostingInterface
 
             if (terminals.Count == 0)
             {
-                // The placeholder has no matching terminalData entry, so using it in the group or
-                // drawer requests indexes past the list's end.
+                // The placeholder has no matching terminalData entry, so the group and drawer
+                // requests skip it.
                 terminals.Add(0, "No Terminals Available");
             }
 
@@ -755,7 +757,7 @@ namespace HotelPostingInterface
         {
             System.Diagnostics.Debug.WriteLine(touchPointSelection.SelectedIndex + " | " + touchPointSelection.SelectedValue);
 
-            if (touchPointSelection.SelectedIndex != -1)
+            if (touchPointSelection.SelectedIndex != -1 && touchPointSelection.SelectedIndex < terminalData.Count)
             {
                 TouchPointXMLSocket t = new TouchPointXMLSocket();
                 // The combo index doubles as the terminalData index, which holds because keys were
@@ -824,7 +826,7 @@ namespace HotelPostingInterface
         {
             System.Diagnostics.Debug.WriteLine(touchPointSelection.SelectedIndex + " | " + touchPointSelection.SelectedValue);
 
-            if (touchPointSelection.SelectedIndex != -1)
+            if (touchPointSelection.SelectedIndex != -1 && touchPointSelection.SelectedIndex < terminalData.Count)
             {
                 TouchPointXMLSocket t = new TouchPointXMLSocket();
                 t.ipAddress = terminalData[touchPointSelection.SelectedIndex].MCADDRESS;
