@@ -52,7 +52,7 @@ namespace HotelPostingInterface
 
                     int nIndex;
                     // Scans back to the last backslash. If there is none, nIndex ends at -1, so
-                    // the Substring below starts at index 0.
+                    // the Substring below yields an empty directory.
                     for (nIndex = exePath.Length - 1; nIndex >= 0 ; --nIndex )
                     {
                         if(exePath[nIndex] == '\\')
@@ -61,11 +61,10 @@ namespace HotelPostingInterface
                         }
                     }
 
-                    // Skips everything up to and including the last backslash, and also drops the
-                    // final ten characters of the remaining name.
-                    string exeDir = exePath.Substring(nIndex + 1, exePath.Length - nIndex - 11);
+                    // Keeps everything up to and including the last backslash.
+                    string exeDir = exePath.Substring(0, nIndex + 1);
 
-                    System.IO.File.Delete(exeDir + "update.exe");
+                    System.IO.File.Delete(exeDir + Application.ProductName + "update.exe");
                 }
             }
 
@@ -93,6 +92,9 @@ namespace HotelPostingInterface
                 process.Start();
 
                 bPleaseClose = true;
+                exitTimer.Interval = 100;
+                exitTimer.Tick += new EventHandler(TimerEventProcessor);
+                exitTimer.Start();
             }
             else
             {
