@@ -92,7 +92,7 @@ namespace HotelPostingInterface
         {
             string[] HeaderDataArray;
             HeaderDataArray = strCSVData.Split(',');
-            for(int x = 0; x < HeaderDataArray.Length; x++)
+            for(int x = 0; x < HeaderDataArray.Length && x < HeaderSlotNames.Length; x++)
             {
                 AddHeaderSlot(HeaderSlotNames[x], HeaderDataArray[x]);
             }

@@ -134,6 +134,19 @@ namespace HotelPostingInterface.Tests
         }
 
         [Fact]
+        public void HeaderWithATrailingCommaIsPosted()
+        {
+            SaveSettings();
+            using (TillClient till = new TillClient())
+            {
+                till.ReadFrame();
+                till.SendSale(new[] { TillClient.PostHeader("101", "1") + ",", TillClient.Plu("Steak", "2", "30.00", "5", "1") });
+            }
+            Assert.True(ProgramFixture.WaitFor(() => galdaria.Ledger().Count == 1, 30), program.Log);
+            Assert.Single((JArray)galdaria.Ledger()[0]["transactions"]);
+        }
+
+        [Fact]
         public void SaleCutOffBeforeItsEndIsNotPosted()
         {
             SaveSettings();
