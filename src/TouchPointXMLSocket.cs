@@ -134,7 +134,7 @@ namespace HotelPostingInterface
             string strDevInfo = "<DEVICEINFO>";
             strDevInfo += "<PROTOCOLVERSION>";
             strDevInfo += ProtocolVersion;
-            strDevInfo += "</ PROTOCOLVERSION >";
+            strDevInfo += "</PROTOCOLVERSION>";
             strDevInfo += "</DEVICEINFO>";
             strDevInfo += CarriageReturn;
 
@@ -376,8 +376,15 @@ namespace HotelPostingInterface
             catch (Exception exc) // Many possibilities of raising an exception here
             {
                 System.Diagnostics.Debug.WriteLine("Exception Thrown: " + exc);
-                XMLSocketErrorHandling xmlsocketErr = GenericXMLDeserialiser.XMLToObject<XMLSocketErrorHandling>(response);
-                System.Diagnostics.Debug.WriteLine(xmlsocketErr.FAILEDERROR + " | " + xmlsocketErr.error);
+                try
+                {
+                    XMLSocketErrorHandling xmlsocketErr = GenericXMLDeserialiser.XMLToObject<XMLSocketErrorHandling>(response);
+                    System.Diagnostics.Debug.WriteLine(xmlsocketErr.FAILEDERROR + " | " + xmlsocketErr.error);
+                }
+                catch (Exception innerExc)
+                {
+                    System.Diagnostics.Debug.WriteLine("Exception Thrown: " + innerExc);
+                }
             }
 
             finally

@@ -154,6 +154,19 @@ namespace HotelPostingInterface.Tests
         }
 
         [Fact]
+        public void RetrieveGroupsWithNoTillAnsweringStoresNoGroups()
+        {
+            FillGaldariaLogin();
+            RetrieveGroupsDepts("1234");
+            using (new TouchPointStandIn())
+            {
+                Click("populateButton");
+            }
+            Click("getGroupsDeptsButton");
+            Assert.Equal("", Setting("TouchPointGroups.json"));
+        }
+
+        [Fact]
         public void WrongSocketPasswordStoresNoGroups()
         {
             FillGaldariaLogin();
