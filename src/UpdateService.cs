@@ -82,6 +82,8 @@ namespace HotelPostingInterface
                 catch (Exception e)
                 {
                     Debug.WriteLine(e.Message);
+                    Utility.WriteToLiveLog("Update Failed");
+                    return;
                 }
             }
 
@@ -198,11 +200,11 @@ namespace HotelPostingInterface
             if (strCurrentPath.EndsWith("update.exe"))
             {
                 Debug.WriteLine("YAY It's an update. \\o/");
-                string strRootPath = strCurrentPath.Substring(i + 1, strCurrentPath.Length - i - 11);
+                string strRootPath = strCurrentPath.Substring(0, strCurrentPath.Length - 10);
                 try
                 {
                     Debug.WriteLine("Copying file");
-                    File.Copy(strRootPath + "update.exe", strRootPath, true);
+                    File.Copy(strRootPath + "update.exe", strRootPath + ".exe", true);
                 }
                 catch (Exception e)
                 {
