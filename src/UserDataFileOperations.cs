@@ -67,8 +67,7 @@ namespace HotelPostingInterface
 
         public void SetFilePath(string filename)
         {
-            var root = Directory.GetDirectoryRoot(path);
-            path = root + filename;
+            path = Path.Combine(directorypath, filename);
         }
 
         private void CheckDirectory()
