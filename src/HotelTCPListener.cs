@@ -11,7 +11,7 @@ namespace HotelPostingInterface
     public class HotelTCPListener
     {
         private IPAddress ipAddress { get; set; } = IPAddress.Any;
-        private int nPort { get; set; } = int.Parse("5557");
+        private int nPort { get; set; } = 5557;
 
         private static readonly byte[] ACK = new byte[] { 0x02, 0x06, 0x03 };
         private static readonly byte[] NAK = new byte[] { 0x02, 0x15, 0x03 };

@@ -773,15 +773,12 @@ namespace HotelPostingInterface
                 try
                 {
                     System.Diagnostics.Debug.WriteLine("Hotel Control Flag: "+flags.DATA[0].HOTELCONTROL);
-                    // OR with 0 leaves the value unchanged; this only converts it to the flag
-                    // type.
-                    TouchPointHotelFlags.HOTELCONTROLFLAG hotelControlFlags = (TouchPointHotelFlags.HOTELCONTROLFLAG)(0 | flags.DATA[0].HOTELCONTROL);
-                    int nGroupMask = 1;
+                    TouchPointHotelFlags.HOTELCONTROLFLAG hotelControlFlags = (TouchPointHotelFlags.HOTELCONTROLFLAG)flags.DATA[0].HOTELCONTROL;
                     /* so we select the groups or the depts */
-                    System.Diagnostics.Debug.WriteLine("Hotel FLags Checking: "+(((TouchPointHotelFlags.HOTELCONTROLFLAG)hotelControlFlags & (TouchPointHotelFlags.HOTELCONTROLFLAG)nGroupMask)));
+                    System.Diagnostics.Debug.WriteLine("Hotel FLags Checking: "+(hotelControlFlags & TouchPointHotelFlags.HOTELCONTROLFLAG.GROUPSELECTED));
 
                     // Bit 1 set means group posting, clear means department posting.
-                    bool bGroupSelect = ((((TouchPointHotelFlags.HOTELCONTROLFLAG)hotelControlFlags & (TouchPointHotelFlags.HOTELCONTROLFLAG)nGroupMask)) != 0);
+                    bool bGroupSelect = ((hotelControlFlags & TouchPointHotelFlags.HOTELCONTROLFLAG.GROUPSELECTED) != 0);
                     if (bGroupSelect)
                     {
                         System.Diagnostics.Debug.WriteLine("Group Posting Set");
