@@ -360,20 +360,20 @@ namespace HotelPostingInterface
             LogOutRezlynx();
             Utility.WriteToLogFile("Session ID: " + SESSIONID + " | Booking Search | Logging Out");
             Utility.WriteToLogFile("Session ID: " + SESSIONID + " | Booking Search | Processing response.");
-            string tmp = ProcessRezlynxBookingResults();
+            string strFolioCSV = ProcessRezlynxBookingResults();
             Utility.WriteToLogFile("Session ID: " + SESSIONID + " | Booking Search | Sending Rooms/Folios.");
-            return tmp;
+            return strFolioCSV;
         }
 
         public string ProcessRezlynxBookingResults()
         {
             // This reads results cached by the last BookingSearchRezlynx call. If that search
             // threw, the results are whatever an earlier search left, or null.
-            List<ReservationBookingSearchItem> tmp = rezlynxBookingSearchResults.Reservations.ToList();
+            List<ReservationBookingSearchItem> bookingItems = rezlynxBookingSearchResults.Reservations.ToList();
             string returnString = string.Empty;
 
             returnString += Utility.communicationBytes["STX"].ToString();
-            foreach (ReservationBookingSearchItem bookingItem in tmp)
+            foreach (ReservationBookingSearchItem bookingItem in bookingItems)
             {
                 // Only bookings that are resident, have PostsAllowed equal to 0 and have a room ID
                 // are written. Any other booking produces no line.
@@ -801,13 +801,13 @@ namespace HotelPostingInterface
                     decimal currentPLUQtyNineSeventeen = Convert.ToDecimal(pluItem.ITEMQTY);
                     // Quantities are rounded to whole units with banker's rounding before they are
                     // used as the divisor.
-                    int doesThisWork = Convert.ToInt32(currentPLUQtyNineSeventeen);
+                    int roundedPLUQuantity = Convert.ToInt32(currentPLUQtyNineSeventeen);
                     int pluRecordID = groupsDataFile.METHOD == "PLU Group" ? int.Parse(pluItem.PLUGROUP) : int.Parse(pluItem.PLUDEPT);
                     string analcode = analCodes[pluRecordAndAnalCodeIDs[pluRecordID]].ToString();
                     // The quantity is made positive, so a refund's sign has to come from VALUE.
                     // GrossTotal is the unit price: a VALUE of 9.00 over a quantity of 3 gives
                     // 3.00.
-                    int absoluteValueOfQuantity = System.Math.Abs(doesThisWork);
+                    int absoluteValueOfQuantity = System.Math.Abs(roundedPLUQuantity);
                     FinancialTransaction ft = new FinancialTransaction()
                     {
                         AnalysisCode = analcode,
@@ -1039,7 +1039,7 @@ namespace HotelPostingInterface
 
         public void DebugRezlynxBookingResults()
         {
-            List<ReservationBookingSearchItem> test = rezlynxBookingSearchResults.Reservations.ToList();
+            List<ReservationBookingSearchItem> bookingItems = rezlynxBookingSearchResults.Reservations.ToList();
         }
 
         public string USERNAME
