@@ -372,7 +372,7 @@ namespace HotelPostingInterface
             List<ReservationBookingSearchItem> bookingItems = rezlynxBookingSearchResults.Reservations.ToList();
             string returnString = string.Empty;
 
-            returnString += Utility.communicationBytes["STX"].ToString();
+            returnString += Utility.communicationBytes["STX"];
             foreach (ReservationBookingSearchItem bookingItem in bookingItems)
             {
                 // Only bookings that are resident, have PostsAllowed equal to 0 and have a room ID
@@ -386,7 +386,7 @@ namespace HotelPostingInterface
                     returnString += bookingItem.RoomId;
                     returnString += ",";
                     returnString += bookingItem.BookRef;
-                    returnString += Utility.communicationBytes["LF"].ToString();
+                    returnString += Utility.communicationBytes["LF"];
                     foreach (ReservationBookingSearchGuestProfile profile in bookingItem.Guests)
                     {
                         // One FOLIO line is written per guest, in the form
@@ -404,7 +404,7 @@ namespace HotelPostingInterface
 
                 }
             }
-            returnString += Utility.communicationBytes["ETX"].ToString();
+            returnString += Utility.communicationBytes["ETX"];
             return returnString;
         }
 
