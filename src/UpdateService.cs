@@ -189,12 +189,6 @@ namespace HotelPostingInterface
         {
             Debug.WriteLine("Inside CheckIfLaunchedAsUpdate");
             string strCurrentPath = System.Windows.Forms.Application.ExecutablePath;
-            int i = strCurrentPath.Length - 1;
-            for (; i >= 0; i--)
-            {
-                if (strCurrentPath[i] == '\\')
-                    break;
-            }
             Debug.WriteLine(strCurrentPath);
 
             if (strCurrentPath.EndsWith("update.exe"))
