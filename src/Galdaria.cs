@@ -326,6 +326,7 @@ namespace HotelPostingInterface
             {
                 Utility.WriteToLiveLog("Session: " + SESSIONID + " | Error: Exception Has Been Thrown, Please See Text Log For More Details.");
                 Utility.WriteToLogFile(ex.Message);
+                rezlynxBookingSearchResults = null;
             }
         }
 
@@ -360,6 +361,13 @@ namespace HotelPostingInterface
             LogOutRezlynx();
             Utility.WriteToLogFile("Session ID: " + SESSIONID + " | Booking Search | Logging Out");
             Utility.WriteToLogFile("Session ID: " + SESSIONID + " | Booking Search | Processing response.");
+            // A search that failed leaves no results, and the till gets the same NAK frame as
+            // after a failed login.
+            if (rezlynxBookingSearchResults == null)
+            {
+                return (Utility.communicationBytes["STX"] + Utility.communicationBytes["NAK"] + "Error"
+                              + Utility.communicationBytes["ETX"]);
+            }
             string strFolioCSV = ProcessRezlynxBookingResults();
             Utility.WriteToLogFile("Session ID: " + SESSIONID + " | Booking Search | Sending Rooms/Folios.");
             return strFolioCSV;
@@ -368,7 +376,7 @@ namespace HotelPostingInterface
         public string ProcessRezlynxBookingResults()
         {
             // This reads results cached by the last BookingSearchRezlynx call. If that search
-            // threw, the results are whatever an earlier search left, or null.
+            // threw, the results are null.
             List<ReservationBookingSearchItem> bookingItems = rezlynxBookingSearchResults.Reservations.ToList();
             string returnString = string.Empty;
 

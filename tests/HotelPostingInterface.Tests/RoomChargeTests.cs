@@ -2,7 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Net.Sockets;
+using System.Text;
+using System.Threading.Tasks;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using Xunit;
@@ -160,6 +163,56 @@ namespace HotelPostingInterface.Tests
 
             Assert.True(ProgramFixture.WaitFor(() => galdaria.Ledger().Count > 0, 30), program.Log);
             Assert.Equal(new[] { 2 }, galdaria.Ledger().Select(post => (int)post["folio"]));
+        }
+
+        [Fact]
+        public void BookingSearchThatFailsSendsNakError()
+        {
+            SaveSettings();
+            galdaria.Dispose();
+            using (HttpListener service = new HttpListener())
+            {
+                service.Prefixes.Add("http://127.0.0.1:8733/");
+                service.Start();
+                Task.Run(() => AnswerWithAFailingSearch(service));
+                using (TillClient till = new TillClient())
+                {
+                    Assert.Equal("\x02\x15" + "Error\x03", till.ReadFrame());
+                }
+            }
+        }
+
+        /// <summary>
+        /// Galdaria as it answers when its booking search fails: LogIn and LogOut succeed, and the
+        /// search gets a SOAP fault.
+        /// </summary>
+        private static void AnswerWithAFailingSearch(HttpListener service)
+        {
+            const string ns = "http://tempuri.org/RLXSOAP19/RLXSOAP19";
+            try
+            {
+                while (true)
+                {
+                    HttpListenerContext call = service.GetContext();
+                    string operation = call.Request.Headers["SOAPAction"].Trim('"').Split('/').Last();
+                    string body = "<soap:Fault><faultcode>soap:Server</faultcode><faultstring>Search failed</faultstring></soap:Fault>";
+                    call.Response.StatusCode = 500;
+                    if (operation != "pmsbkg_BookingSearch")
+                    {
+                        body = $"<{operation}Response xmlns=\"{ns}\"><{operation}Result><ExceptionCode>0</ExceptionCode></{operation}Result>"
+                            + (operation == "LogIn" ? "<SessionID>S1</SessionID>" : "") + $"</{operation}Response>";
+                        call.Response.StatusCode = 200;
+                    }
+                    byte[] reply = Encoding.UTF8.GetBytes("<soap:Envelope xmlns:soap=\"http://schemas.xmlsoap.org/soap/envelope/\"><soap:Body>" + body + "</soap:Body></soap:Envelope>");
+                    call.Response.ContentType = "text/xml; charset=utf-8";
+                    call.Response.OutputStream.Write(reply, 0, reply.Length);
+                    call.Response.Close();
+                }
+            }
+            catch (Exception)
+            {
+                // The listener is closed at the end of the test.
+            }
         }
 
         [Fact]
