@@ -29,6 +29,8 @@ namespace HotelPostingInterface
         private Dictionary<int, string> analCodes;
         private Dictionary<int, string> payTypeList;
         private string strTemporaryDataFilePath = string.Empty;
+        // Names a posting's files when login has failed and there is no session ID to name them.
+        private string strNoSessionFileID = Guid.NewGuid().ToString("N");
 
         /// <summary>
         /// This is set when login throws and is never reset here, so once set it stays true for the
@@ -714,7 +716,7 @@ namespace HotelPostingInterface
             LogInRezlynx();            
             // The posting is written to a temporary file before anything is sent, so a crash or a
             // failed post still leaves a copy on disk. The file name includes SESSIONID, so login
-            // must already have run; when login failed the name has no session part.
+            // must already have run; when login failed the name takes an ID of its own instead.
             StoreDataBeforeProcess(hotelPosting);  
             // PostToRoom archives hotelPostData rather than its own arguments, so this must be set
             // before PostToRoom is called.
@@ -966,10 +968,10 @@ namespace HotelPostingInterface
 
         public void StoreDataBeforeProcess(TouchPointHotelPost hotelPost)
         {
-            // The file name includes the session ID, so each login gets its own file.
-            // StoreRoomTransaction builds the same name, which pairs the temporary copy with its
-            // archive.
-            string fileName = "HotelRoomTransaction" + SESSIONID + ".json";
+            // The file name includes the session ID, or without one an ID of this object's own,
+            // so each login or failed login gets its own file. StoreRoomTransaction builds the
+            // same name, which pairs the temporary copy with its archive.
+            string fileName = "HotelRoomTransaction" + (String.IsNullOrEmpty(SESSIONID) ? strNoSessionFileID : SESSIONID) + ".json";
             // Only the bare file name is kept. DeleteDataAfterSucessfulProcess rebuilds the folder
             // from the current month, so it finds the file only if the month has not changed
             // between storing and deleting.
@@ -1005,7 +1007,7 @@ namespace HotelPostingInterface
         {
             // This file has the same name as the temporary copy but sits in a different folder. A
             // second posting in the same session and month overwrites the earlier archive.
-            string fileName = "HotelRoomTransaction" + SESSIONID + ".json";
+            string fileName = "HotelRoomTransaction" + (String.IsNullOrEmpty(SESSIONID) ? strNoSessionFileID : SESSIONID) + ".json";
             UserDataFileOperations transactionFile = null;
             if (bSuccessfulPost)
             {

@@ -166,6 +166,19 @@ namespace HotelPostingInterface.Tests
         }
 
         [Fact]
+        public void SalesTakenWhileGaldariaIsDownAreEachKept()
+        {
+            SaveSettings();
+            galdaria.Dispose();
+            RunSale("101", "1", out _);
+            RunSale("101", "2", out _);
+
+            string month = DateTime.Now.ToString("MMMM yyyy");
+            Assert.True(ProgramFixture.WaitFor(() => program.DataFiles("UnsuccessfulTransactions").Length == 2, 30), program.Log);
+            Assert.Equal(2, program.DataFiles(Path.Combine("TemporaryTransactionData", month)).Length);
+        }
+
+        [Fact]
         public void BookingSearchThatFailsSendsNakError()
         {
             SaveSettings();
