@@ -816,8 +816,9 @@ namespace HotelPostingInterface
                     string analcode = analCodes[pluRecordAndAnalCodeIDs[pluRecordID]].ToString();
                     // The quantity is made positive, so a refund's sign has to come from VALUE.
                     // GrossTotal is the unit price: a VALUE of 9.00 over a quantity of 3 gives
-                    // 3.00.
-                    int absoluteValueOfQuantity = System.Math.Abs(roundedPLUQuantity);
+                    // 3.00. A quantity that rounds to 0, such as half a weighed unit, is sent as 1
+                    // with the whole VALUE.
+                    int absoluteValueOfQuantity = System.Math.Max(1, System.Math.Abs(roundedPLUQuantity));
                     FinancialTransaction ft = new FinancialTransaction()
                     {
                         AnalysisCode = analcode,

@@ -166,6 +166,21 @@ namespace HotelPostingInterface.Tests
         }
 
         [Fact]
+        public void WeighedItemBelowOneUnitIsPostedWithItsWholeValue()
+        {
+            SaveSettings();
+            using (TillClient till = new TillClient())
+            {
+                till.ReadFrame();
+                till.SendSale(new[] { TillClient.PostHeader("101", "1"), TillClient.Plu("Cheese", "0.5", "4.50", "5", "1") });
+            }
+            Assert.True(ProgramFixture.WaitFor(() => galdaria.Ledger().Count == 1, 30), program.Log);
+            JObject transaction = (JObject)((JArray)galdaria.Ledger()[0]["transactions"]).Single();
+            Assert.Equal("1", (string)transaction["Quantity"]);
+            Assert.Equal(4.5m, (decimal)transaction["GrossTotal"]);
+        }
+
+        [Fact]
         public void SalesTakenWhileGaldariaIsDownAreEachKept()
         {
             SaveSettings();
