@@ -125,10 +125,11 @@ namespace HotelPostingInterface
                 }
 
                 // A null response means the call threw. The last error code and message are then
-                // left unchanged from the previous call, and SESSIONID keeps whatever value it had
-                // before.
+                // left unchanged from the previous call, and the session ID of an earlier login is
+                // cleared, so callers see this login as failed.
                 if (logInResponse == null)
                 {
+                    rezSessionID = null;
                     return;
                 }
 

@@ -194,6 +194,19 @@ namespace HotelPostingInterface.Tests
         }
 
         [Fact]
+        public void LoginThatThrowsAfterAnEarlierSessionLeavesNoSession()
+        {
+            Galdaria client = new Galdaria("TILL", Utility.Encrypt(GaldariaStandIn.Password), "SITE1");
+            program.OnUI(() => client.LogInRezlynx());
+            Assert.False(string.IsNullOrEmpty(client.SESSIONID), program.Log);
+            program.OnUI(() => client.LogOutRezlynx());
+            galdaria.Dispose();
+
+            program.OnUI(() => client.LogInRezlynx());
+            Assert.True(string.IsNullOrEmpty(client.SESSIONID));
+        }
+
+        [Fact]
         public void BookingSearchThatFailsSendsNakError()
         {
             SaveSettings();
