@@ -169,7 +169,7 @@ namespace HotelPostingInterface
         private Stream GetFile(string strFileName, int nExpectedSize)
         {
             Debug.WriteLine("getting " + strFileName);
-            string strRequest = string.Format("http://{0}/{1}/{2}/{3}?ver={4}",
+            string strRequest = string.Format("https://{0}/{1}/{2}/{3}?ver={4}",
                 strUpdateHost, strUpdatePath, strProductName, strFileName, nVersionID);
             if (strType != "")
             {

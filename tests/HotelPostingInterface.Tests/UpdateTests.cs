@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Reflection;
 using Xunit;
@@ -20,7 +21,7 @@ namespace HotelPostingInterface.Tests
         {
             string target = Path.Combine(Environment.CurrentDirectory, "update-notes.txt");
             File.Delete(target);
-            using (new StandInProcess("-m http.server 8734 --bind 127.0.0.1 --directory " + StandInProcess.Stub("update-server"), 8734, folder => { }))
+            using (new StandInProcess(StandInProcess.Stub("update-server/serve.py") + " --port 8734 --cert cert.pem --key key.pem", 8734, MakeTrustedCertificate))
             {
                 Type updateServiceType = typeof(MainForm).Assembly.GetType("HotelPostingInterface.UpdateService");
                 object updateService = Activator.CreateInstance(updateServiceType, program.Form);
@@ -33,6 +34,21 @@ namespace HotelPostingInterface.Tests
             Assert.Contains("Checking for update", program.Log);
             Assert.StartsWith("Hotel Posting Interface update 1.0.0.1", File.ReadAllText(target));
             File.Delete(target);
+        }
+
+        /// <summary>
+        /// Makes the stand-in's certificate for 127.0.0.1 and adds it to Mono's trusted roots in
+        /// the tests' HOME, as the README does for a manual run.
+        /// </summary>
+        private static void MakeTrustedCertificate(string folder)
+        {
+            Run(folder, "openssl", "req -x509 -newkey rsa:2048 -nodes -days 1 -subj /CN=127.0.0.1 -addext subjectAltName=IP:127.0.0.1 -keyout key.pem -out cert.pem");
+            Run(folder, "cert-sync", "--user cert.pem");
+        }
+
+        private static void Run(string folder, string command, string arguments)
+        {
+            Process.Start(new ProcessStartInfo(command, arguments) { UseShellExecute = false, WorkingDirectory = folder }).WaitForExit();
         }
     }
 }
